@@ -80,10 +80,9 @@ namespace ResistanceCalculator
             colorband3val = -1;
             multiplier = -1;
             temcofficient = -1;
-            // Five-band mode resets tolerance to 20, not 0, so the five-band calculate check
-            // (which rejects only tolerance 0) accepts a resistor with no tolerance band and
-            // reports 20%.
-            tolerance = 20;
+            // Five-band mode resets tolerance to 0 so p5calculateButton1_Click refuses to calculate
+            // until a tolerance colour is picked.
+            tolerance = 0;
 
             //Hide the sixth cell of the resistor picture
             this.p5respiccb6.Visibility = Visibility.Hidden;
@@ -646,7 +645,7 @@ namespace ResistanceCalculator
 
         private void phcb5voilet_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            tolerance = .01;
+            tolerance = .1;
             this.p5respiccb5.Fill = Brushes.Violet;
             this.p5respic.Visibility = Visibility.Visible;
             this.p5resistancelabel.Content = "";
