@@ -19,9 +19,12 @@ namespace ResistanceCalculator
 
         private void AppHeader_KeyDown(object sender, KeyEventArgs e)
         {
-            // DragMove is also bound to KeyDown on the header; it is the same call as the mouse
-            // path but without the left-button check.
-            DragMove();
+            // DragMove is also bound to KeyDown on the header; like the mouse path it runs only
+            // while the left button is down, since DragMove throws otherwise.
+            if (Mouse.LeftButton == MouseButtonState.Pressed)
+            {
+                DragMove();
+            }
         }
 
         //BEGIN FIVE-COLORBAND-PART
